@@ -1,0 +1,5 @@
+namespace NStandard.Measures;
+
+public static partial class Weight
+{
+}
