@@ -737,7 +737,7 @@ namespace NStandard.Measures
 
             public override bool Equals(object obj) => obj is B B ? Value == B.Value : false;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
-            public override string ToString() => $"{Value} b";
+            public override string ToString() => $"{Value} B";
         }
 
         /// <summary>
@@ -838,7 +838,7 @@ namespace NStandard.Measures
 
             public override bool Equals(object obj) => obj is KB KB ? Value == KB.Value : false;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
-            public override string ToString() => $"{Value} kb";
+            public override string ToString() => $"{Value} KB";
         }
 
         /// <summary>
@@ -935,7 +935,7 @@ namespace NStandard.Measures
 
             public override bool Equals(object obj) => obj is MB MB ? Value == MB.Value : false;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
-            public override string ToString() => $"{Value} mb";
+            public override string ToString() => $"{Value} MB";
         }
 
         /// <summary>
@@ -1032,7 +1032,7 @@ namespace NStandard.Measures
 
             public override bool Equals(object obj) => obj is GB GB ? Value == GB.Value : false;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
-            public override string ToString() => $"{Value} gb";
+            public override string ToString() => $"{Value} GB";
         }
 
         /// <summary>
@@ -1130,7 +1130,7 @@ namespace NStandard.Measures
 
             public override bool Equals(object obj) => obj is TB TB ? Value == TB.Value : false;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
-            public override string ToString() => $"{Value} tb";
+            public override string ToString() => $"{Value} TB";
         }
 
         /// <summary>
@@ -1238,7 +1238,7 @@ namespace NStandard.Measures
             /// collide. Equals never matches across types, however.
             /// </summary>
             public override int GetHashCode() => (int)(Value % int.MaxValue);
-            public override string ToString() => $"{Value} pb";
+            public override string ToString() => $"{Value} PB";
         }
     }
 }
