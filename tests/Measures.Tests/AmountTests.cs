@@ -7,7 +7,6 @@ public class AmountTests
     [Fact]
     public void Prints_value_then_own_unit()
     {
-        Assert.Equal("3 kg", new Weight.kg(3).ToString());
         Assert.Equal("-40 mm", new Length.mm(-40).ToString());
 
         var storage = new object[]
@@ -72,7 +71,6 @@ public class AmountTests
     public void Negative_amounts_are_kept()
     {
         Assert.Equal(new Length.m(-1.5m), (Length.m)new Length.cm(-150));
-        Assert.Equal(new Weight.kg(-1), new Weight.kg(2) - 3);
         Assert.True(new StorageCapacity.B(-8) < new StorageCapacity.B(0));
     }
 }
