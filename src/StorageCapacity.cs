@@ -81,11 +81,10 @@ namespace NStandard.Measures
             /// </summary>
             public static b operator /(b left, decimal right) => new(left.Value/right);
             /// <summary>
-            /// Dividing two amounts of the same unit yields a plain ratio, and the implicit decimal
-            /// conversion wraps that ratio back into this type. A zero divisor throws
-            /// DivideByZeroException.
+            /// Dividing two amounts of the same unit yields a plain decimal ratio. A zero divisor
+            /// throws DivideByZeroException.
             /// </summary>
-            public static b operator /(b left, b right) => (b)(left.Value/right.Value);
+            public static decimal operator /(b left, b right) => left.Value/right.Value;
             public static bool operator ==(b left, b right) => left.Value == right.Value;
             public static bool operator !=(b left, b right) => left.Value != right.Value;
             public static bool operator <(b left, b right) => left.Value < right.Value;
@@ -202,7 +201,7 @@ namespace NStandard.Measures
             public static kb operator -(kb left, kb right) => new(left.Value - right.Value);
             public static kb operator *(kb left, decimal right) => new (left.Value * right);
             public static kb operator /(kb left, decimal right) => new (left.Value / right);
-            public static kb operator /(kb left, kb right) => (kb)(left.Value / right.Value);
+            public static decimal operator /(kb left, kb right) => left.Value / right.Value;
             public static bool operator ==(kb left, kb right) => left.Value == right.Value;
             public static bool operator !=(kb left, kb right) => left.Value != right.Value;
             public static bool operator <(kb left, kb right) => left.Value < right.Value;
@@ -305,7 +304,7 @@ namespace NStandard.Measures
             public static mb operator -(mb left, mb right) => new(left.Value - right.Value);
             public static mb operator *(mb left, decimal right) => new(left.Value * right);
             public static mb operator /(mb left, decimal right) => new(left.Value / right);
-            public static mb operator /(mb left, mb right) => (mb)(left.Value / right.Value);
+            public static decimal operator /(mb left, mb right) => left.Value / right.Value;
             public static bool operator ==(mb left, mb right) => left.Value == right.Value;
             public static bool operator !=(mb left, mb right) => left.Value != right.Value;
             public static bool operator <(mb left, mb right) => left.Value < right.Value;
@@ -404,7 +403,7 @@ namespace NStandard.Measures
             public static gb operator -(gb left, gb right) => new(left.Value - right.Value);
             public static gb operator *(gb left, decimal right) => new(left.Value * right);
             public static gb operator /(gb left, decimal right) => new(left.Value / right);
-            public static gb operator /(gb left, gb right) => (gb)(left.Value / right.Value);
+            public static decimal operator /(gb left, gb right) => left.Value / right.Value;
             public static bool operator ==(gb left, gb right) => left.Value == right.Value;
             public static bool operator !=(gb left, gb right) => left.Value != right.Value;
             public static bool operator <(gb left, gb right) => left.Value < right.Value;
@@ -495,7 +494,7 @@ namespace NStandard.Measures
             public static tb operator -(tb left, tb right) => new(left.Value - right.Value);
             public static tb operator *(tb left, decimal right) => new(left.Value * right);
             public static tb operator /(tb left, decimal right) => new(left.Value / right);
-            public static tb operator /(tb left, tb right) => (tb)(left.Value / right.Value);
+            public static decimal operator /(tb left, tb right) => left.Value / right.Value;
             public static bool operator ==(tb left, tb right) => left.Value == right.Value;
             public static bool operator !=(tb left, tb right) => left.Value != right.Value;
             public static bool operator <(tb left, tb right) => left.Value < right.Value;
@@ -586,7 +585,7 @@ namespace NStandard.Measures
             public static pb operator -(pb left, pb right) => new(left.Value - right.Value);
             public static pb operator *(pb left, decimal right) => new(left.Value * right);
             public static pb operator /(pb left, decimal right) => new(left.Value / right);
-            public static pb operator /(pb left, pb right) => (pb)(left.Value / right.Value);
+            public static decimal operator /(pb left, pb right) => left.Value / right.Value;
             public static bool operator ==(pb left, pb right) => left.Value == right.Value;
             public static bool operator !=(pb left, pb right) => left.Value != right.Value;
             public static bool operator <(pb left, pb right) => left.Value < right.Value;
@@ -689,7 +688,7 @@ namespace NStandard.Measures
             public static B operator -(B left, B right) => new(left.Value - right.Value);
             public static B operator *(B left, decimal right) => new(left.Value * right);
             public static B operator /(B left, decimal right) => new(left.Value / right);
-            public static B operator /(B left, B right) => (B)(left.Value / right.Value);
+            public static decimal operator /(B left, B right) => left.Value / right.Value;
             public static bool operator ==(B left, B right) => left.Value == right.Value;
             public static bool operator !=(B left, B right) => left.Value != right.Value;
             public static bool operator <(B left, B right) => left.Value < right.Value;
@@ -795,7 +794,7 @@ namespace NStandard.Measures
             public static KB operator -(KB left, KB right) => new(left.Value - right.Value);
             public static KB operator *(KB left, decimal right) => new(left.Value * right);
             public static KB operator /(KB left, decimal right) => new(left.Value / right);
-            public static KB operator /(KB left, KB right) => (KB)(left.Value / right.Value);
+            public static decimal operator /(KB left, KB right) => left.Value / right.Value;
             public static bool operator ==(KB left, KB right) => left.Value == right.Value;
             public static bool operator !=(KB left, KB right) => left.Value != right.Value;
             public static bool operator <(KB left, KB right) => left.Value < right.Value;
@@ -896,7 +895,7 @@ namespace NStandard.Measures
             public static MB operator -(MB left, MB right) => new(left.Value - right.Value);
             public static MB operator *(MB left, decimal right) => new(left.Value * right);
             public static MB operator /(MB left, decimal right) => new(left.Value / right);
-            public static MB operator /(MB left, MB right) => (MB)(left.Value / right.Value);
+            public static decimal operator /(MB left, MB right) => left.Value / right.Value;
             public static bool operator ==(MB left, MB right) => left.Value == right.Value;
             public static bool operator !=(MB left, MB right) => left.Value != right.Value;
             public static bool operator <(MB left, MB right) => left.Value < right.Value;
@@ -993,7 +992,7 @@ namespace NStandard.Measures
             public static GB operator -(GB left, GB right) => new(left.Value - right.Value);
             public static GB operator *(GB left, decimal right) => new(left.Value * right);
             public static GB operator /(GB left, decimal right) => new(left.Value / right);
-            public static GB operator /(GB left, GB right) => (GB)(left.Value / right.Value);
+            public static decimal operator /(GB left, GB right) => left.Value / right.Value;
             public static bool operator ==(GB left, GB right) => left.Value == right.Value;
             public static bool operator !=(GB left, GB right) => left.Value != right.Value;
             public static bool operator <(GB left, GB right) => left.Value < right.Value;
@@ -1091,7 +1090,7 @@ namespace NStandard.Measures
             public static TB operator -(TB left, TB right) => new(left.Value - right.Value);
             public static TB operator *(TB left, decimal right) => new(left.Value * right);
             public static TB operator /(TB left, decimal right) => new(left.Value / right);
-            public static TB operator /(TB left, TB right) => (TB)(left.Value / right.Value);
+            public static decimal operator /(TB left, TB right) => left.Value / right.Value;
             public static bool operator ==(TB left, TB right) => left.Value == right.Value;
             public static bool operator !=(TB left, TB right) => left.Value != right.Value;
             public static bool operator <(TB left, TB right) => left.Value < right.Value;
@@ -1191,10 +1190,10 @@ namespace NStandard.Measures
             public static PB operator *(PB left, decimal right) => new(left.Value * right);
             public static PB operator /(PB left, decimal right) => new(left.Value / right);
             /// <summary>
-            /// The ratio of two PB amounts comes back as a PB through the implicit decimal
-            /// conversion. A zero divisor throws DivideByZeroException.
+            /// The ratio of two PB amounts comes back as a plain decimal. A zero divisor throws
+            /// DivideByZeroException.
             /// </summary>
-            public static PB operator /(PB left, PB right) => (PB)(left.Value / right.Value);
+            public static decimal operator /(PB left, PB right) => left.Value / right.Value;
             public static bool operator ==(PB left, PB right) => left.Value == right.Value;
             public static bool operator !=(PB left, PB right) => left.Value != right.Value;
             public static bool operator <(PB left, PB right) => left.Value < right.Value;

@@ -21,7 +21,7 @@ public static partial class Weight
         public static g operator -(g left, g right) => new(left.Value - right.Value);
         public static g operator *(g left, decimal right) => new(left.Value * right);
         public static g operator /(g left, decimal right) => new(left.Value / right);
-        public static g operator /(g left, g right) => left.Value / right.Value;
+        public static decimal operator /(g left, g right) => left.Value / right.Value;
         public static bool operator ==(g left, g right) => left.Value == right.Value;
         public static bool operator !=(g left, g right) => left.Value != right.Value;
         public static bool operator <(g left, g right) => left.Value < right.Value;

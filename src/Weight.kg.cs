@@ -33,7 +33,7 @@ public static partial class Weight
         /// Dividing two masses cancels the unit, so this returns a plain decimal ratio; a zero
         /// divisor throws DivideByZeroException.
         /// </summary>
-        public static kg operator /(kg left, kg right) => left.Value / right.Value;
+        public static decimal operator /(kg left, kg right) => left.Value / right.Value;
         public static bool operator ==(kg left, kg right) => left.Value == right.Value;
         public static bool operator !=(kg left, kg right) => left.Value != right.Value;
         public static bool operator <(kg left, kg right) => left.Value < right.Value;

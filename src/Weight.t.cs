@@ -28,7 +28,7 @@ public static partial class Weight
         /// <summary>
         /// Returns a unitless ratio, e.g. 3 t / 1.5 t gives 2.
         /// </summary>
-        public static t operator /(t left, t right) => left.Value / right.Value;
+        public static decimal operator /(t left, t right) => left.Value / right.Value;
         public static bool operator ==(t left, t right) => left.Value == right.Value;
         public static bool operator !=(t left, t right) => left.Value != right.Value;
         public static bool operator <(t left, t right) => left.Value < right.Value;

@@ -104,7 +104,7 @@ namespace NStandard.Measures
             /// <param name="left">The left operand.</param>
             /// <param name="right">The right operand.</param>
             /// <returns>The quotient of the two measurements.</returns>
-            public static cm operator /(cm left, cm right) => left.Value / right.Value;
+            public static decimal operator /(cm left, cm right) => left.Value / right.Value;
 
             /// <summary>
             /// Checks whether two measurements of length in centimeters are equal.

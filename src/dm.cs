@@ -104,7 +104,7 @@ namespace NStandard.Measures
             /// <param name="left">The left operand.</param>
             /// <param name="right">The right operand.</param>
             /// <returns>The quotient of the two measurements.</returns>
-            public static dm operator /(dm left, dm right) => left.Value / right.Value;
+            public static decimal operator /(dm left, dm right) => left.Value / right.Value;
 
             /// <summary>
             /// Checks if two measurements of length in decimeters are equal.

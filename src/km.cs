@@ -104,7 +104,7 @@ namespace NStandard.Measures
             /// <param name="left">The dividend.</param>
             /// <param name="right">The divisor.</param>
             /// <returns>The quotient of the division.</returns>
-            public static km operator /(km left, km right) => left.Value / right.Value;
+            public static decimal operator /(km left, km right) => left.Value / right.Value;
 
             /// <summary>
             /// Determines whether two measurements of length in kilometers are equal.

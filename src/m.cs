@@ -104,7 +104,7 @@ namespace NStandard.Measures
             /// <param name="left">The dividend.</param>
             /// <param name="right">The divisor.</param>
             /// <returns>The quotient of the two measurements.</returns>
-            public static m operator /(m left, m right) => left.Value / right.Value;
+            public static decimal operator /(m left, m right) => left.Value / right.Value;
 
             /// <summary>
             /// Determines whether two measurements of length in meters are equal.

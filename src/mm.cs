@@ -104,7 +104,7 @@ namespace NStandard.Measures
             /// <param name="left">The left operand.</param>
             /// <param name="right">The right operand.</param>
             /// <returns>The quotient of the two measurements.</returns>
-            public static mm operator /(mm left, mm right) => left.Value / right.Value;
+            public static decimal operator /(mm left, mm right) => left.Value / right.Value;
 
             /// <summary>
             /// Determines whether two measurements of length in millimeters are equal.

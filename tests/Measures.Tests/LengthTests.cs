@@ -21,7 +21,7 @@ public class LengthTests
         Assert.Equal(new Length.m(1.5m), two - 0.5m);
         Assert.Equal(new Length.m(6), two * 3);
         Assert.Equal(new Length.m(0.5m), two / 4);
-        Assert.Equal(new Length.m(4), new Length.m(8) / two);
+        Assert.Equal<object>(4m, new Length.m(8) / two);
         Assert.True(two == 2 && two != 3 && two < 3 && two <= 2 && two > 1 && two >= 2);
         Assert.False(two < 2 || two > 2);
     }

@@ -23,7 +23,7 @@ public class StorageCapacityTests
         Assert.Equal(new StorageCapacity.GB(2.5m), four - 1.5m);
         Assert.Equal(new StorageCapacity.GB(12), four * 3);
         Assert.Equal(new StorageCapacity.GB(1), four / 4);
-        Assert.Equal(new StorageCapacity.GB(2), new StorageCapacity.GB(8) / four);
+        Assert.Equal<object>(2m, new StorageCapacity.GB(8) / four);
         Assert.True(four == 4 && four != 5 && four < 5 && four <= 4 && four > 3 && four >= 4);
         Assert.False(four < 4 || four > 4);
     }

@@ -21,7 +21,7 @@ public class WeightTests
         Assert.Equal(new Weight.kg(1), three - 2);
         Assert.Equal(new Weight.kg(7.5m), three * 2.5m);
         Assert.Equal(new Weight.kg(1.5m), three / 2);
-        Assert.Equal(new Weight.kg(2), new Weight.kg(6) / three);
+        Assert.Equal<object>(2m, new Weight.kg(6) / three);
         Assert.True(three == 3 && three != 4 && three < 4 && three <= 3 && three > 2 && three >= 3);
         Assert.False(three < 3 || three > 3);
     }
