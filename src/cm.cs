@@ -256,11 +256,8 @@ namespace NStandard.Measures
                 // Only a boxed cm can match. A boxed mm, dm, m or km of the same physical length
                 // compares unequal, and null returns false. To compare across units, convert
                 // explicitly first, for example (cm)someMm.
-                if (obj is not cm) return false;
+                if (obj is not cm other) return false;
 
-                // The type test above guarantees that obj is a boxed cm, so this unboxing cannot
-                // fail.
-                var other = (cm)obj;
                 // Decimal comparison ignores trailing zeros, so 2.0 cm and 2.00 cm are equal. This
                 // matches operator == and the hash below, which must agree for dictionary and set
                 // lookups.

@@ -233,10 +233,8 @@ namespace NStandard.Measures
             {
                 // Only a boxed dm is accepted. Null, or a length of the same size in another unit,
                 // returns false.
-                if (obj is not dm) return false;
+                if (obj is not dm other) return false;
 
-                // The preceding type test guarantees this unboxing succeeds.
-                var other = (dm)obj;
                 // Scale is ignored, so 4.0 dm equals 4.00 dm. This agrees with operator == and
                 // with GetHashCode.
                 return Value == other.Value;

@@ -255,10 +255,8 @@ namespace NStandard.Measures
             {
                 // Only a boxed km is accepted. Null returns false, and so does a boxed m holding
                 // 1000, even though it is the same length as 1 km.
-                if (obj is not km) return false;
+                if (obj is not km other) return false;
 
-                // The type check above makes this unboxing cast safe from InvalidCastException.
-                var other = (km)obj;
                 // Scale does not affect equality. (km)new m(1500) stores 1.5 and equals new
                 // km(1.50m). This stays in step with operator == and with GetHashCode.
                 return Value == other.Value;

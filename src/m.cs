@@ -231,10 +231,8 @@ namespace NStandard.Measures
             {
                 // A boxed value of another length unit never matches, even if it stands for the
                 // same length. Null also returns false.
-                if (obj is not m) return false;
+                if (obj is not m other) return false;
 
-                // Because of the check above, this unboxing cannot throw.
-                var other = (m)obj;
                 // Decimal equality is by value, not scale. For example, (m)new mm(1000) holds 1
                 // and equals new m(1).
                 return Value == other.Value;

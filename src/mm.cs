@@ -256,11 +256,8 @@ namespace NStandard.Measures
                 // Only a boxed mm can match, so a boxed cm, dm, m or km that stands for the same
                 // physical length still compares unequal here, and a null argument returns false.
                 // Convert explicitly first when lengths in different units must be compared.
-                if (obj is not mm) return false;
+                if (obj is not mm other) return false;
 
-                // The pattern check above ensures obj is a boxed mm, so this unboxing cast cannot
-                // throw an InvalidCastException.
-                var other = (mm)obj;
                 // Decimal equality is by numeric value and ignores scale, so 1.0 mm equals 1.00 mm
                 // even though ToString prints them differently. This must stay consistent with
                 // operator == and with GetHashCode.
