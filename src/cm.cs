@@ -237,14 +237,14 @@ namespace NStandard.Measures
             /// </summary>
             /// <param name="value">The float value to convert.</param>
             /// <returns>The measurement in centimeters.</returns>
-            public static implicit operator cm(float value) => new cm((decimal)value);
+            public static implicit operator cm(float value) => new cm(value);
 
             /// <summary>
             /// Converts the specified double value to a measurement in centimeters.
             /// </summary>
             /// <param name="value">The double value to convert.</param>
             /// <returns>The measurement in centimeters.</returns>
-            public static implicit operator cm(double value) => new cm((decimal)value);
+            public static implicit operator cm(double value) => new cm(value);
 
             /// <summary>
             /// Determines whether the specified object is equal to the current object.

@@ -216,13 +216,13 @@ namespace NStandard.Measures
             /// about 7 significant digits, so 0.1f becomes 0.1 rather than the float's full binary
             /// value.
             /// </summary>
-            public static implicit operator dm(float value) => new dm((decimal)value);
+            public static implicit operator dm(float value) => new dm(value);
             /// <summary>
             /// The double-to-decimal cast throws OverflowException for NaN, infinity, or values
             /// beyond about 7.9e28, and the result is rounded to about 15 significant digits. A
             /// literal such as dm d = 0.1; therefore stores 0.1 exactly as a decimal.
             /// </summary>
-            public static implicit operator dm(double value) => new dm((decimal)value);
+            public static implicit operator dm(double value) => new dm(value);
 
             /// <summary>
             /// Determines whether the specified object is equal to the current object.

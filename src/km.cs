@@ -237,14 +237,14 @@ namespace NStandard.Measures
             /// </summary>
             /// <param name="value">The value to convert.</param>
             /// <returns>The kilometer value.</returns>
-            public static implicit operator km(float value) => new km((decimal)value);
+            public static implicit operator km(float value) => new km(value);
 
             /// <summary>
             /// Converts the value of a specified double to a kilometer value.
             /// </summary>
             /// <param name="value">The value to convert.</param>
             /// <returns>The kilometer value.</returns>
-            public static implicit operator km(double value) => new km((decimal)value);
+            public static implicit operator km(double value) => new km(value);
 
             /// <summary>
             /// Determines whether the specified object is equal to the current object.

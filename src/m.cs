@@ -214,13 +214,13 @@ namespace NStandard.Measures
             /// keeps about 7 significant digits. For example, 1.23456789f is stored as about
             /// 1.234568.
             /// </summary>
-            public static implicit operator m(float value) => new m((decimal)value);
+            public static implicit operator m(float value) => new m(value);
             /// <summary>
             /// The cast throws OverflowException for NaN, infinity, or values beyond decimal's
             /// range of about 7.9e28, and rounds to about 15 significant digits. Tiny values can
             /// become 0.
             /// </summary>
-            public static implicit operator m(double value) => new m((decimal)value);
+            public static implicit operator m(double value) => new m(value);
 
             /// <summary>
             /// Determines whether the specified object is equal to the current object.

@@ -237,14 +237,14 @@ namespace NStandard.Measures
             /// </summary>
             /// <param name="value">The value to convert.</param>
             /// <returns>The millimeter value.</returns>
-            public static implicit operator mm(float value) => new mm((decimal)value);
+            public static implicit operator mm(float value) => new mm(value);
 
             /// <summary>
             /// Converts the value of a specified double to a millimeter value.
             /// </summary>
             /// <param name="value">The value to convert.</param>
             /// <returns>The millimeter value.</returns>
-            public static implicit operator mm(double value) => new mm((decimal)value);
+            public static implicit operator mm(double value) => new mm(value);
 
             /// <summary>
             /// Determines whether the specified object is equal to the current object.
