@@ -97,8 +97,8 @@ namespace NStandard.Measures
             public static explicit operator b(gb other) => new(other.Value * 1_024 * 1_024 * 1_024);
             public static explicit operator b(tb other) => new(other.Value * 1_024 * 1_024 * 1_024 * 1_024);
             /// <summary>
-            /// This is the largest multiplier in the file: 1,024^5 bits. Decimal arithmetic is
-            /// checked, so a pb value above roughly 1.1e14 overflows here with an OverflowException
+            /// This is the largest multiplier among the bit units: 1,024^5 bits. Decimal arithmetic
+            /// is checked, so a pb value above roughly 7e13 overflows here with an OverflowException
             /// rather than wrapping.
             /// </summary>
             public static explicit operator b(pb other) => new(other.Value * 1_024 * 1_024 * 1_024 * 1_024 * 1_024);
