@@ -133,7 +133,7 @@ namespace NStandard.Measures
             /// Equality holds only between two b values. An equal amount in another unit, such as
             /// B(1) against b(8), is not equal here until it is converted explicitly.
             /// </summary>
-            public override bool Equals(object obj) => obj is b b && Value == b.Value;
+            public override bool Equals(object obj) => obj is b other && Value == other.Value;
             /// <summary>
             /// The remainder keeps the sign of Value, and the int cast drops the fraction, so 1.2
             /// and 1.9 share hash 1. Equal values such as 1.0 and 1.00 compare equal under decimal
@@ -244,7 +244,7 @@ namespace NStandard.Measures
             public static implicit operator kb(float value) => new(value);
             public static implicit operator kb(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is kb kb && Value == kb.Value;
+            public override bool Equals(object obj) => obj is kb other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} kb";
         }
@@ -343,7 +343,7 @@ namespace NStandard.Measures
             public static implicit operator mb(float value) => new(value);
             public static implicit operator mb(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is mb mb && Value == mb.Value;
+            public override bool Equals(object obj) => obj is mb other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} mb";
         }
@@ -434,7 +434,7 @@ namespace NStandard.Measures
             public static implicit operator gb(float value) => new(value);
             public static implicit operator gb(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is gb gb && Value == gb.Value;
+            public override bool Equals(object obj) => obj is gb other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} gb";
         }
@@ -525,7 +525,7 @@ namespace NStandard.Measures
             public static implicit operator tb(float value) => new(value);
             public static implicit operator tb(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is tb tb && Value == tb.Value;
+            public override bool Equals(object obj) => obj is tb other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} tb";
         }
@@ -627,7 +627,7 @@ namespace NStandard.Measures
             public static implicit operator pb(float value) => new(value);
             public static implicit operator pb(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is pb pb && Value == pb.Value;
+            public override bool Equals(object obj) => obj is pb other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} pb";
         }
@@ -734,7 +734,7 @@ namespace NStandard.Measures
             public static implicit operator B(float value) => new(value);
             public static implicit operator B(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is B B && Value == B.Value;
+            public override bool Equals(object obj) => obj is B other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} B";
         }
@@ -835,7 +835,7 @@ namespace NStandard.Measures
             public static implicit operator KB(float value) => new(value);
             public static implicit operator KB(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is KB KB && Value == KB.Value;
+            public override bool Equals(object obj) => obj is KB other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} KB";
         }
@@ -932,7 +932,7 @@ namespace NStandard.Measures
             public static implicit operator MB(float value) => new(value);
             public static implicit operator MB(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is MB MB && Value == MB.Value;
+            public override bool Equals(object obj) => obj is MB other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} MB";
         }
@@ -1029,7 +1029,7 @@ namespace NStandard.Measures
             public static implicit operator GB(float value) => new(value);
             public static implicit operator GB(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is GB GB && Value == GB.Value;
+            public override bool Equals(object obj) => obj is GB other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} GB";
         }
@@ -1127,7 +1127,7 @@ namespace NStandard.Measures
             public static implicit operator TB(float value) => new(value);
             public static implicit operator TB(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is TB TB && Value == TB.Value;
+            public override bool Equals(object obj) => obj is TB other && Value == other.Value;
             public override int GetHashCode() => (int)(Value % int.MaxValue);
             public override string ToString() => $"{Value} TB";
         }
@@ -1231,7 +1231,7 @@ namespace NStandard.Measures
             public static implicit operator PB(float value) => new(value);
             public static implicit operator PB(double value) => new(value);
 
-            public override bool Equals(object obj) => obj is PB PB && Value == PB.Value;
+            public override bool Equals(object obj) => obj is PB other && Value == other.Value;
             /// <summary>
             /// This hash shares the scheme of every unit, so values from different unit types can
             /// collide. Equals never matches across types, however.

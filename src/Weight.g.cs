@@ -43,7 +43,7 @@ public static partial class Weight
         public static implicit operator g(float value) => new(value);
         public static implicit operator g(double value) => new(value);
 
-        public override bool Equals(object? obj) => obj is g g && Value == g.Value;
+        public override bool Equals(object? obj) => obj is g other && Value == other.Value;
         public override int GetHashCode() => (int)(Value % int.MaxValue);
         public override string ToString() => $"{Value} g";
     }

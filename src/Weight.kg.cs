@@ -62,7 +62,7 @@ public static partial class Weight
         public static implicit operator kg(float value) => new(value);
         public static implicit operator kg(double value) => new(value);
 
-        public override bool Equals(object? obj) => obj is kg kg && Value == kg.Value;
+        public override bool Equals(object? obj) => obj is kg other && Value == other.Value;
         /// <summary>
         /// The remainder keeps the value within int range before the cast, so the cast does not
         /// throw; equal values give equal hashes.

@@ -57,7 +57,7 @@ public static partial class Weight
         /// Equality compares decimal values, so 1.0 t equals 1.00 t even though their ToString
         /// output differs.
         /// </summary>
-        public override bool Equals(object? obj) => obj is t t && Value == t.Value;
+        public override bool Equals(object? obj) => obj is t other && Value == other.Value;
         public override int GetHashCode() => (int)(Value % int.MaxValue);
         public override string ToString() => $"{Value} t";
     }
